@@ -760,7 +760,8 @@ namespace Assets.Scripts.Models
                         itemHolder = new ItemHolder(new BrickWallWindow(), amount);
                         break;
                     }
-                // Consumables, stations and placeables here take no durability.
+                // Consumables, stations and placeables here take no durability, except the torch,
+                // which receives currentDurability.
                 case "Bandage":
                     {
                         itemHolder = new ItemHolder(new Bandage(), amount);
@@ -813,7 +814,7 @@ namespace Assets.Scripts.Models
                     }
                 case "Torch":
                     {
-                        itemHolder = new ItemHolder(new TorchItem(), amount);
+                        itemHolder = new ItemHolder(new TorchItem(currentDurability), amount);
                         break;
                     }
                 case "Raft":

@@ -1,0 +1,6 @@
+namespace Assets.Scripts.Models.Items.Сlothing.Backpacks
+{
+    public class MediumBackpack : ItemBase
+    {
+    }
+}

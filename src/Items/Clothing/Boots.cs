@@ -1,0 +1,10 @@
+namespace Assets.Scripts.Models.Items.Сlothing
+{
+    public class Boots : ItemBase
+    {
+        public Boots(int currentDurability)
+            : base(currentDurability)
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Assets.Scripts.Models.Items.Сlothing
+{
+    public class Cap : ItemBase
+    {
+        public Cap(int currentDurability)
+            : base(currentDurability)
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Assets.Scripts.Models.Items.Сlothing
+{
+    public class LeatherPants : ItemBase
+    {
+        public LeatherPants(int currentDurability)
+            : base(currentDurability)
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Assets.Scripts.Models.Items.Сlothing
+{
+    public class TitaniumHelmet : ItemBase
+    {
+        public TitaniumHelmet(int currentDurability)
+            : base(currentDurability)
+        {
+        }
+    }
+}

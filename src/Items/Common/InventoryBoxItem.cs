@@ -1,0 +1,6 @@
+namespace Assets.Scripts.Models.Items.Common
+{
+    public class InventoryBoxItem : ItemBase
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Assets.Scripts.Models.Items.Common
+{
+    public class TorchItem : ItemBase
+    {
+        public TorchItem(int currentDurability)
+            : base(currentDurability)
+        {
+        }
+    }
+}

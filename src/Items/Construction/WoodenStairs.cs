@@ -1,0 +1,6 @@
+namespace Assets.Scripts.Models.Items.Construction
+{
+    public class WoodenStairs : ItemBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Assets.Scripts.Models.Items.Farm
+{
+    public class Manure : ItemBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Assets.Scripts.Models.Items.Food
+{
+    public class GrilledFish : ItemBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Assets.Scripts.Models.Items.Interior
+{
+    public class Wilson : ItemBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Assets.Scripts.Models.Items.Other
+{
+    public class MysticalCrystal : ItemBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Assets.Scripts.Models.Items.Recipes.Furniture
+{
+    public class HammerRecipe : ItemBase
+    {
+    }
+}

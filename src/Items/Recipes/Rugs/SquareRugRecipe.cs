@@ -1,0 +1,6 @@
+namespace Assets.Scripts.Models.Items.Recipes.Rugs
+{
+    public class SquareRugRecipe : ItemBase
+    {
+    }
+}

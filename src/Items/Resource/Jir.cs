@@ -1,0 +1,6 @@
+namespace Assets.Scripts.Models.Items.Resource
+{
+    public class Jir : ItemBase
+    {
+    }
+}

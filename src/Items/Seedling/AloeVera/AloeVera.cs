@@ -1,0 +1,6 @@
+namespace Assets.Scripts.Models.Items.Seedling.AloeVera
+{
+    public class AloeVera : ItemBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Assets.Scripts.Models.Items.Seedling.Carrot
+{
+    public class Carrot : ItemBase
+    {
+    }
+}

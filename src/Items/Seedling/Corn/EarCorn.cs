@@ -1,0 +1,6 @@
+namespace Assets.Scripts.Models.Items.Seedling.Corn
+{
+    public class EarCorn : ItemBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Assets.Scripts.Models.Items.Seedling.Sunflower
+{
+    public class Sunflower : ItemBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Assets.Scripts.Models.Items.Weapon
+{
+    public class Mp44Ammo : ItemBase
+    {
+    }
+}

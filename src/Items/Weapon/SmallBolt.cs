@@ -1,0 +1,6 @@
+namespace Assets.Scripts.Models.Items.Weapon
+{
+    public class SmallBolt : ItemBase
+    {
+    }
+}
