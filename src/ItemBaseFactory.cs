@@ -449,10 +449,7 @@ namespace Assets.Scripts.Models
                     itemBase = new SeedCorn(-1);
                     break;
                 case "EarCorn":
-                    // Written with the full namespace, as are the other seedling and Other types
-                    // below. Those namespaces are not in the usings list, so the short names would
-                    // not resolve. Keep the full names unless a using is added.
-                    itemBase = new Assets.Scripts.Models.Items.Seedling.Corn.EarCorn();
+                    itemBase = new EarCorn();
                     break;
                 case "Popcorn":
                     itemBase = new Popcorn();
@@ -461,8 +458,11 @@ namespace Assets.Scripts.Models
                     itemBase = new SeedCarrot(-1);
                     break;
                 case "Carrot":
-                    itemBase = new Assets.Scripts.Models.Items.Seedling.Carrot.Carrot();
+                    itemBase = new Carrot();
                     break;
+                // Written with the full namespace, as are the Other types below. Those namespaces
+                // are not in the usings list, so the short names would not resolve. Keep the full
+                // names unless a using is added.
                 case "SeedAloeVera":
                     itemBase = new Assets.Scripts.Models.Items.Seedling.AloeVera.SeedAloeVera(-1);
                     break;
