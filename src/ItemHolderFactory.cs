@@ -1,4 +1,3 @@
-using Assets.Scripts.Models;
 using UnityEngine;
 using Assets.Scripts.Models.Items;
 using Assets.Scripts.Models.Items.Weapon;
