@@ -390,7 +390,7 @@ namespace Assets.Scripts.Models
                         break;
                     }
                 case "Modern Rug Recipe":
-                    {   
+                    {
                         itemHolder = new ItemHolder(new ModernRugRecipe(), amount);
                         break;
                     }
@@ -708,7 +708,6 @@ namespace Assets.Scripts.Models
                         itemHolder = new ItemHolder(new StoneFoundation(), amount);
                         break;
                     }
-                 
                 case "Stone Wall Door":
                     {
                         itemHolder = new ItemHolder(new StoneWallDoor(), amount);
@@ -734,7 +733,7 @@ namespace Assets.Scripts.Models
                         itemHolder = new ItemHolder(new BrickCeiling(), amount);
                         break;
                     }
-                 case "BrickFoundation":
+                case "BrickFoundation":
                     {
                         itemHolder = new ItemHolder(new BrickFoundation(), amount);
                         break;
